@@ -1,0 +1,7 @@
+namespace GALNERA
+{
+    partial class frmMain
+    {
+        private System.ComponentModel.IContainer components = null;
+    }
+}
