@@ -121,6 +121,11 @@ namespace GALNERA
         private System.Net.HttpWebRequest wReq;
         private System.Net.HttpWebResponse wRes;
 
+        public frmMain()
+        {
+            InitializeComponent();
+        }
+
         /// <summary>
         /// Standard dispose pattern. The disposing flag is true only on an explicit Dispose or
         /// Close call, and false when run from the finalizer.
