@@ -11,7 +11,6 @@ using DevExpress.XtraGrid.Views.Base;
 
 namespace GALNERA
 {
-    // Logic for frmMain class
     public partial class frmMain : DevExpress.XtraEditors.XtraForm
     {
         private System.Windows.Forms.SaveFileDialog saveFileDialog1;
